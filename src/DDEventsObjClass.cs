@@ -85,5 +85,33 @@ namespace interop.ValvaVik
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Call_DocSaveCompleteNotify([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IZDoc piDoc, [System.Runtime.InteropServices.InAttribute()] bool vbSaveAs, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrgFileName);
+
+        public virtual extern event _IZDocEvents_PreprocessDroppedObjEventHandler PreprocessDroppedObj;
+
+        public virtual extern event _IZDocEvents_PostProcessDroppedObjEventHandler PostProcessDroppedObj;
+
+        public virtual extern event _IZDocEvents_SelectionChangedEventHandler SelectionChanged;
+
+        public virtual extern event _IZDocEvents_PreActiveConfigChangeEventHandler PreActiveConfigChange;
+
+        public virtual extern event _IZDocEvents_PostActiveConfigChangeEventHandler PostActiveConfigChange;
+
+        public virtual extern event _IZDocEvents_DocDestroyNotifyEventHandler DocDestroyNotify;
+
+        public virtual extern event _IZDocEvents_DocSaveNotifyEventHandler DocSaveNotify;
+
+        public virtual extern event _IZDocEvents_DocSaveAsNotifyEventHandler DocSaveAsNotify;
+
+        public virtual extern event _IZDocEvents_DocModifyNotifyEventHandler DocModifyNotify;
+
+        public virtual extern event _IZDocEvents_AllEDOObjectsLoadedEventHandler AllEDOObjectsLoaded;
+
+        public virtual extern event _IZDocEvents_DocPreSaveNotifyEventHandler DocPreSaveNotify;
+
+        public virtual extern event _IZDocEvents_PostHSFLoadedEventHandler PostHSFLoaded;
+
+        public virtual extern event _IZDocEvents_DocSavedCoreDataNotifyEventHandler DocSavedCoreDataNotify;
+
+        public virtual extern event _IZDocEvents_DocSaveCompleteNotifyEventHandler DocSaveCompleteNotify;
     }
 }

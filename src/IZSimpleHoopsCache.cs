@@ -3,6 +3,7 @@ namespace interop.ValvaVik
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// COM interface to a cached scene that renders to images. FNonExtensible means late-bound

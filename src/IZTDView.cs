@@ -21,50 +21,58 @@ namespace interop.ValvaVik
 		IZDoc GetSceneDoc();
 
 		[DispId(14)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		ZTDStyLayer get_VisibleEdgeLayer();
-
-		/// <summary>
-		/// Like the other layer and style setters here, this takes an int while the matching getter
-		/// returns an interface.
-		/// </summary>
-		[DispId(14)]
-		void set_VisibleEdgeLayer([In] int ppiLayer);
+		ZTDStyLayer VisibleEdgeLayer
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(15)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		ZTDStyLayer get_HiddenEdgeLayer();
-
-		[DispId(15)]
-		void set_HiddenEdgeLayer([In] int ppiLayer);
-
-		[DispId(16)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		IZTDStyle get_VisibleEdgeStyle();
+		ZTDStyLayer HiddenEdgeLayer
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(16)]
-		void set_VisibleEdgeStyle([In] int ppiStyle);
+		IZTDStyle VisibleEdgeStyle
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(17)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		IZTDStyle get_HiddenEdgeStyle();
-
-		[DispId(17)]
-		void set_HiddenEdgeStyle([In] int ppiStyle);
-
-		[DispId(18)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		ZTDStyLayer get_LabelLayer();
+		IZTDStyle HiddenEdgeStyle
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(18)]
-		void set_LabelLayer([In] int ppiLayer);
+		ZTDStyLayer LabelLayer
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(19)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		IZTDStyle get_LabelStyle();
-
-		[DispId(19)]
-		void set_LabelStyle([In] int ppiStyle);
+		IZTDStyle LabelStyle
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		/// <summary>
 		/// All three arguments are in/out VARIANTs; pass initialized objects by reference and read
@@ -111,18 +119,22 @@ namespace interop.ValvaVik
 		);
 
 		[DispId(26)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		ZTDStyLayer get_SmoothVisibleEdgeLayer();
-
-		[DispId(26)]
-		void set_SmoothVisibleEdgeLayer([In] int ppiLayer);
-
-		[DispId(27)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		ZTDStyLayer get_SmoothHiddenEdgeLayer();
+		ZTDStyLayer SmoothVisibleEdgeLayer
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		[DispId(27)]
-		void set_SmoothHiddenEdgeLayer([In] int ppiLayer);
+		ZTDStyLayer SmoothHiddenEdgeLayer
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[param: In]
+			set;
+		}
 
 		/// <summary>
 		/// Style and layer are given by numeric ID here rather than by interface, unlike the

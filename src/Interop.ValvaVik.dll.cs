@@ -14,7 +14,7 @@ namespace interop.ValvaVik {
         /// or reusing the id breaks those callers even though early-bound calls keep working.
         /// </summary>
         [DispId(1)]
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void FlipSweepDirection();
 
         /// <summary>
@@ -22,99 +22,99 @@ namespace interop.ValvaVik {
         /// attribute must stay on every extern member of a ComImport class, or the type fails to
         /// load.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern IZElement GetParent();
 
         /// <summary>
         /// The VARIANT result arrives as a plain object. Callers must test and cast it, since an
         /// empty VARIANT marshals to null rather than to an empty array.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetChildren();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Remove();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetChildrenCount();
 
         /// <summary>
         /// Managed bool is marshaled as a COM VARIANT_BOOL by default, so any nonzero value from
         /// the COM side reads as true.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetSuppressState([In()] bool vbSuppressed);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool GetStateStatus([In()] [ComAliasName("interop.ValvaVik.eZElementState")] eZElementState eStateType);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern IZElement GetFirstChild();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern IZElement GetNextChild();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZArray GetChildrenZArray();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetDirtyFlag([In()] [ComAliasName("interop.ValvaVik.eZDirtyFlag")] eZDirtyFlag eDirtyFlag);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetDisplayFlag([In()] bool newVal);
 
         /// <summary>
         /// The flag passes straight through to COM. This wrapper sends no change notification of
         /// its own in either case.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveEx([In()] bool vbNotifyChange);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZMathPoint GetBubbleBasePoint([In()] [MarshalAs(UnmanagedType.Interface)] ZCameraUtil piZCamera);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern IZElement GetOwnerPart();
 
         /// <summary>
         /// The exclusion argument is an unsigned value passed unchanged. The result is a VARIANT,
         /// with the same null handling as GetChildren.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetChildrenEx([In()] uint eExcludes);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetElementTempFlag([In()] uint ulFlags, [In()] bool vbIsOn);
 
         /// <summary>
         /// The result comes back through the out parameter, not as a return value, so the method's
         /// own return carries no data.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetElementTempFlag([In()] uint ulFlags, out bool pvbIsOn);
 
         /// <summary>
         /// The out BSTR is converted to a managed string and the native copy is freed by the
         /// marshaler. Callers never release it.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetTreeViewDisplayShapeName([In()] bool vbHasPrefix, [In()] bool vbHasPostfix, [MarshalAs(UnmanagedType.BStr)] out string pbstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetMaterialNameProperty([MarshalAs(UnmanagedType.BStr)] out string pbstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetElementFlag([In()] [ComAliasName("interop.ValvaVik.eZElemFlag")] eZElemFlag eFlag, [In()] bool vbIsOn);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetElementFlag([In()] [ComAliasName("interop.ValvaVik.eZElemFlag")] eZElemFlag eFlag, out bool pvbIsOn);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void MoveToReferenceLocation([In()] [MarshalAs(UnmanagedType.Interface)] IZElement piReferenceElement, [In()] bool vbAfter);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool CheckHasFrontViewDefData();
 
         /// <summary>
@@ -122,51 +122,51 @@ namespace interop.ValvaVik {
         /// supplies. The reference itself cannot be replaced, so a live camera must be passed, not
         /// null.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void UseFrontViewDefUpdateCamera([Out()] [MarshalAs(UnmanagedType.Interface)] ZCamera piCamera);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZCustomPropMgr GetCustomPropManager([In()] int nShared);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetFrontViewDefDataMapSize(out int nSize);
 
         /// <summary>
         /// Index and ID are separate keys. Read the count from GetFrontViewDefDataMapSize before
         /// indexing here, and use the ByID overload for the nID values this method returns.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void UseFrontViewDefDataUpdateCamera([In()] int Index, [Out()] [MarshalAs(UnmanagedType.Interface)] ZCamera piCamera, out int nID, [MarshalAs(UnmanagedType.BStr)] out string bstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void UseFrontViewDefDataUpdateCameraByID([In()] int nFvdID, [Out()] [MarshalAs(UnmanagedType.Interface)] ZCamera piCamera, [MarshalAs(UnmanagedType.BStr)] out string bstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool GetRouteFlagOf3DSketchItem();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZArray GetChildrenZArraySorted();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZMathMatrix GetTransformToParent();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZMathMatrix GetTransformToGlobal();
 
         /// <summary>
         /// ApplyTransform takes a matrix to apply, while SetTransformToParent below assigns one.
         /// These are separate entry points, so swapping them changes what the COM side receives.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ApplyTransform([In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetTransformToParent([In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetInternallyLinkedElementsCount();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetInternallyLinkedElements();
 
@@ -174,42 +174,42 @@ namespace interop.ValvaVik {
         /// The count and incremental matrix are passed as given. The new elements come back in a
         /// VARIANT that must be cast before use, and may be null if nothing is returned.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object CreateCopies([In()] int lCopies, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piIncremetalMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object CreateLinks([In()] int lLinks, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piIncremetalMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetAnchorTransform([In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZMathMatrix GetAnchorTransform();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPositionTransform([In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern ZMathMatrix GetPositionTransform();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Unlink();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void HasInternalLinks(out bool pvbisLinked);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void IsOKToUnlinkInternal(out bool pvbisOK);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ExportBOM([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool IsSameModelByGUID([In()] [ComAliasName("interop.ValvaVik.eZModelCompT")] eZModelCompT srcType, [In()] [MarshalAs(UnmanagedType.Interface)] IZElement piTagElm, [In()] [ComAliasName("interop.ValvaVik.eZModelCompT")] eZModelCompT tagType);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ForceSetupParameterExpression();
 
         /// <summary>
@@ -218,12 +218,12 @@ namespace interop.ValvaVik {
         /// property keyed by the component type. The get and set for the same component must keep
         /// matching parameter types.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern string get_PositionTransformComponentExpression([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_PositionTransformComponentExpression([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type, [In()] [MarshalAs(UnmanagedType.BStr)] string pbsExp);
 
@@ -232,20 +232,20 @@ namespace interop.ValvaVik {
         /// a text expression for the same component. The two accessor pairs are distinct COM
         /// members.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern double get_AnchorTransformComponentValue([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_AnchorTransformComponentValue([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type, [In()] double pdVal);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern string get_AnchorTransformComponentExpression([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_AnchorTransformComponentExpression([In()] [ComAliasName("interop.ValvaVik.eZTransformComponentType")] eZTransformComponentType Type, [In()] [MarshalAs(UnmanagedType.BStr)] string pbsExp);
 
@@ -253,7 +253,7 @@ namespace interop.ValvaVik {
         /// All five results are out parameters. The four arrays arrive as VARIANTs and must be cast
         /// before indexing, with plCount given as the entry count.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ExportSelfBOM(out int plCount, [MarshalAs(UnmanagedType.Struct)] out object pvarArrLabel, [MarshalAs(UnmanagedType.Struct)] out object pvarArrValue, [MarshalAs(UnmanagedType.Struct)] out object pvarArrType, [MarshalAs(UnmanagedType.Struct)] out object pvarArrUnit);
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace interop.ValvaVik {
         /// </summary>
         [ComAliasName("interop.ValvaVik.eZFeatureType")]
         extern eZFeatureType IZFeature.Type {
-            [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: ComAliasName("interop.ValvaVik.eZFeatureType")]
             get;
         }
@@ -271,18 +271,18 @@ namespace interop.ValvaVik {
         /// The copy is returned as IZFeature. Cast it to a more specific interface if sweep members
         /// are needed.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IZFeature CopyFeatureTo([In()] [MarshalAs(UnmanagedType.Interface)] IZPart piToPart);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Export([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName, [In()] [ComAliasName("interop.ValvaVik.eZModelType")] eZModelType eModelType);
 
         /// <summary>
         /// The box is returned as a VARIANT, so its element layout must be read from the cast
         /// result.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetBoundingBox();
 
@@ -290,49 +290,49 @@ namespace interop.ValvaVik {
         /// The behavior and lock enums pass through unchanged. The three Resize methods share one
         /// signature and differ only in the axis they name.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ResizeLength([In()] double dValue, [In()] [ComAliasName("interop.ValvaVik.eZResizeBehaviorType")] eZResizeBehaviorType eBehavior, [In()] [ComAliasName("interop.ValvaVik.eZResizeAspectLockType")] eZResizeAspectLockType eLock);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ResizeWidth([In()] double dValue, [In()] [ComAliasName("interop.ValvaVik.eZResizeBehaviorType")] eZResizeBehaviorType eBehavior, [In()] [ComAliasName("interop.ValvaVik.eZResizeAspectLockType")] eZResizeAspectLockType eLock);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ResizeHeight([In()] double dValue, [In()] [ComAliasName("interop.ValvaVik.eZResizeBehaviorType")] eZResizeBehaviorType eBehavior, [In()] [ComAliasName("interop.ValvaVik.eZResizeAspectLockType")] eZResizeAspectLockType eLock);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetDisplayHandle([In()] bool vbLength, [In()] bool vbWidth, [In()] bool vbHeight, [In()] bool vbBox);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetDisplayHandle(out bool pvbLength, out bool pvbWidth, out bool pvbHeight, out bool pvbBox);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Reset([In()] bool vbScaleAllParas);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern double GetBlendRadius([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetBlendRadius([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, [In()] double dRadius);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetChamferRanges([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, out double pdLeftRange, out double pdRightRange);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetChamferRanges([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, [In()] double dLeftRange, [In()] double dRightRange);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetTaperData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, [In()] double dTiltAngle, [In()] double dOrientationAngle, [In()] bool vbStartAtExtreme);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetTaperData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, out double pdTiltAngle, out double pdOrientationAngle, out bool pvbStartAtExtreme);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetCapHeight([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType, [In()] double dHeight);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern double GetCapHeight([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eType);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetShellData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In()] double dThickness, [In()] double dOffSet, [In()] bool vbStopPartBegin, [In()] bool vbStopPartEnd);
 
         /// <summary>
@@ -340,36 +340,36 @@ namespace interop.ValvaVik {
         /// initialise them before the call. Keep this signature as declared: marshaling direction
         /// is part of the COM contract.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetShellData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In()] ref double pdOffSet, [In()] ref bool pvbStopPartBegin, [In()] ref bool pvbStopPartEnd);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetSideFaceIds();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetSideFacesCount();
 
         /// <summary>
         /// Both enum arguments pass through. The result is a managed bool converted from the COM
         /// boolean.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool HasFeatureReShaping([In()] [ComAliasName("interop.ValvaVik.eZFeatureReShapingType")] eZFeatureReShapingType eReShapingType, [In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eCharacterType);
 
         /// <summary>
         /// Parameters can be looked up by index or by name. A name lookup takes the raw BSTR
         /// string, with no trimming or case folding done here.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZParameter GetParameter([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZParameter GetParameterByName([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZParameter CreateParameter([In()] [ComAliasName("interop.ValvaVik.eZParamType")] eZParamType eType, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [In()] double dValue);
 
@@ -377,10 +377,10 @@ namespace interop.ValvaVik {
         /// Pass a ZParameter obtained from this same manager. The interface pointer is handed to
         /// COM as is.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void DeleteParam([In()] [MarshalAs(UnmanagedType.Interface)] ZParameter piParam);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZParameter CreateTextParameter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
 
@@ -389,95 +389,95 @@ namespace interop.ValvaVik {
         /// only one of them, so an id passed to a ByIndex member, or the reverse, addresses a
         /// different connector or none at all.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetConnectorsCount();
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetConnectorIds();
 
         /// <summary>
         /// Use this to convert an index into the id that the non-ByIndex members expect.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetConnectorIdByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetConnectorNameByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZMathPoint GetConnectorPositionByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZMathMatrix GetConnectorTransformByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetConnectorName([In()] int lId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZMathPoint GetConnectorPosition([In()] int lId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ZMathMatrix GetConnectorTransform([In()] int lId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: ComAliasName("interop.ValvaVik.eZConnectorType")]
         public virtual extern eZConnectorType GetConnectorType([In()] int lId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: ComAliasName("interop.ValvaVik.eZConnectorType")]
         public virtual extern eZConnectorType GetConnectorTypeByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorNameByIndex([In()] int lIndex, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorPositionByIndex([In()] int lIndex, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathPoint piPosition);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorTransformByIndex([In()] int lIndex, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorName([In()] int lId, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorPosition([In()] int lId, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathPoint piPosition);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetConnectorTransform([In()] int lId, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
         /// <summary>
         /// Returns the new connector's id, the key for the id-based members below, not an index.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int CreateConnector([In()] [ComAliasName("interop.ValvaVik.eZConnectorType")] eZConnectorType eType, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [In()] [MarshalAs(UnmanagedType.Interface)] ZMathMatrix piMatrix);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveConnector([In()] int lId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveConnectorByIndex([In()] int lIndex);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void AttachToConnector([In()] int lId, [In()] [MarshalAs(UnmanagedType.Interface)] IZElement piMovingElement);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void HighLightConnector([In()] int lId);
 
         /// <summary>
         /// Types is an unsigned value passed unchanged. The two connector ids belong to different
         /// elements: this one and the moving element.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void CreateConnectorConstraint([In()] uint Types, [In()] int lConnectorId, [In()] [MarshalAs(UnmanagedType.Interface)] IZElement piMovingElement, [In()] int lMovingElementConnectorId);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IZElement GetConnectorsAssociatedElement([In()] int lConnectorId);
 
@@ -485,11 +485,11 @@ namespace interop.ValvaVik {
         /// The flag is an int, not a bool, so it marshals as a 4-byte integer. Passing a managed
         /// bool would not match this signature.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetConnectorNameAlias([In()] int lId, [In()] int bGetAlias);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetConnectorNameAliasByIndex([In()] int lIndex, [In()] int bGetAlias);
 
@@ -498,22 +498,22 @@ namespace interop.ValvaVik {
         /// query it for the interface they need. The shared flag is an argument to every extension
         /// call, so use the same value when later getting or removing the same object.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object AddExtensionObject([In()] [MarshalAs(UnmanagedType.BStr)] string bstrCLSID, [In()] bool vbSharedBetweenLinks);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetExtensionObject([In()] [MarshalAs(UnmanagedType.BStr)] string bstrCLSID, [In()] bool vbSharedBetweenLinks);
 
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveExtensionObject([In()] [MarshalAs(UnmanagedType.BStr)] string bstrCLSID, [In()] bool vbSharedBetweenLinks);
 
         /// <summary>
         /// Enumerates extension objects by position, returning each object together with its class
         /// id string. The object is an IUnknown that must be cast before use.
         /// </summary>
-        [MethodImplAttribute(MethodCodeType.Runtime, MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetAt([In()] int lIndex, [In()] bool vbSharedBetweenLinks, [MarshalAs(UnmanagedType.IUnknown)] out object ppiEDO, [MarshalAs(UnmanagedType.BStr)] out string pbstrCLSID);
     }
 }

@@ -304,7 +304,7 @@ namespace interop.ValvaVik
 		/// <summary>
 		/// Called by the application through COM. With no handler set, the event is dropped.
 		/// </summary>
-		public void CatalogOpened(global::ZCatalog pCatalog)
+		public void CatalogOpened(global::interop.ValvaVik.ZCatalog pCatalog)
 		{
 			if (m_CatalogOpenedDelegate != null)
 			{
@@ -312,7 +312,7 @@ namespace interop.ValvaVik
 			}
 		}
 
-		public void CatalogSavedCoreData(global::ZCatalog pConfigCatalog, bool bRequiredFlag, string sCatalogPath, string sTitle)
+		public void CatalogSavedCoreData(global::interop.ValvaVik.ZCatalog pConfigCatalog, bool bRequiredFlag, string sCatalogPath, string sTitle)
 		{
 			if (m_CatalogSavedCoreDataDelegate != null)
 			{
@@ -324,7 +324,7 @@ namespace interop.ValvaVik
 		/// bDefault is passed by ref, so a handler may change it and the new value goes back to the
 		/// caller. With no handler set, it stays as received.
 		/// </summary>
-		public void OnClickCatalogEntry(global::ZCatalog pCatalog, global::ZCatalogEntry pCatalogEntry, int nClickCount, int nClickType, bool bMouseDown, int iKeyState, ref bool bDefault)
+		public void OnClickCatalogEntry(global::interop.ValvaVik.ZCatalog pCatalog, global::interop.ValvaVik.ZCatalogEntry pCatalogEntry, int nClickCount, int nClickType, bool bMouseDown, int iKeyState, ref bool bDefault)
 		{
 			if (m_OnClickCatalogEntryDelegate != null)
 			{
@@ -745,7 +745,7 @@ namespace interop.ValvaVik
 
 		public global::interop.ValvaVik._IZDrawingDocEvents_OnDeleteSheetEventHandler m_OnDeleteSheetDelegate;
 
-		public void OnActiveSheetChanged(global::ZTDSheet activeSheet)
+		public void OnActiveSheetChanged(global::interop.ValvaVik.ZTDSheet activeSheet)
 		{
 			if (m_OnActiveSheetChangedDelegate != null)
 			{
@@ -753,7 +753,7 @@ namespace interop.ValvaVik
 			}
 		}
 
-		public void OnAddSheet(global::ZTDSheet newSheet)
+		public void OnAddSheet(global::interop.ValvaVik.ZTDSheet newSheet)
 		{
 			if (m_OnAddSheetDelegate != null)
 			{
@@ -761,7 +761,7 @@ namespace interop.ValvaVik
 			}
 		}
 
-		public void OnDeleteSheet(global::ZTDSheet deletedSheet)
+		public void OnDeleteSheet(global::interop.ValvaVik.ZTDSheet deletedSheet)
 		{
 			if (m_OnDeleteSheetDelegate != null)
 			{

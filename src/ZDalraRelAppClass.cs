@@ -405,5 +405,39 @@ namespace interop.ValvaVik
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void GetAssociatedSource([In] [MarshalAs(UnmanagedType.Interface)] IZElement pThisElement, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilename, [MarshalAs(UnmanagedType.BStr)] out string pbstrItemName);
+
+		public virtual extern event _IZApplicationEvents_ActiveDocChangedEventHandler ActiveDocChanged;
+
+		public virtual extern event _IZApplicationEvents_AppDestroyNotifyEventHandler AppDestroyNotify;
+
+		public virtual extern event _IZApplicationEvents_DocumentLoadedEventHandler DocumentLoaded;
+
+		public virtual extern event _IZApplicationEvents_DocumentCreatedEventHandler DocumentCreated;
+
+		public virtual extern event _IZApplicationEvents_DocumentOpenedEventHandler DocumentOpened;
+
+		public virtual extern event _IZApplicationEvents_DocumentClosedEventHandler DocumentClosed;
+
+		public virtual extern event _IZApplicationEvents_DocumentPreCloseEventHandler DocumentPreClose;
+
+		public virtual extern event _IZApplicationEvents_DocumentWithFrameOpenedEventHandler DocumentWithFrameOpened;
+
+		public virtual extern event _IZApplicationEvents_NewWindowCreatedEventHandler NewWindowCreated;
+
+		public virtual extern event _IZApplicationEvents_PreSplitViewEventHandler PreSplitView;
+
+		public virtual extern event _IZApplicationEvents_ActiveViewChangedEventHandler ActiveViewChanged;
+
+		public virtual extern event _IZApplicationEvents_PreViewDestroyedEventHandler PreViewDestroyed;
+
+		public virtual extern event _IZApplicationEvents_DocumentPreOpenedEventHandler DocumentPreOpened;
+
+		public virtual extern event _IZApplicationEvents_FrameClientCreatedEventHandler FrameClientCreated;
+
+		public virtual extern event _IZApplicationEvents_CommandHelpEventHandler CommandHelp;
+
+		public virtual extern event _IZApplicationEvents_PreCloseMainframeEventHandler PreCloseMainframe;
+
+		public virtual extern event _IZApplicationEvents_PreCloseMainframe2EventHandler PreCloseMainframe2;
 	}
 }

@@ -157,5 +157,11 @@ namespace interop.ValvaVik
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddGARSADEXUndoObj([MarshalAs(UnmanagedType.Interface), In] IZUndoObject piObject);
+
+        public virtual extern event _IZDrawingDocEvents_OnActiveSheetChangedEventHandler OnActiveSheetChanged;
+
+        public virtual extern event _IZDrawingDocEvents_OnAddSheetEventHandler OnAddSheet;
+
+        public virtual extern event _IZDrawingDocEvents_OnDeleteSheetEventHandler OnDeleteSheet;
     }
 }

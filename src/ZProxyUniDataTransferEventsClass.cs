@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace interop.ValvaVik
 {
@@ -21,5 +22,7 @@ namespace interop.ValvaVik
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Call_OnDrop([In()][MarshalAs(UnmanagedType.Interface)] IDataObject piDataObject, [In()][MarshalAs(UnmanagedType.Interface)] IZDoc piDoc, [In()][MarshalAs(UnmanagedType.Interface)] IZRayTestResult piHitResult, [In()][ComAliasName("interop.ValvaVik.LONG_PTR")] long keyState);
+
+        public virtual extern event _IZUniDataTransferEvents_OnDropEventHandler OnDrop;
     }
 }

@@ -41,5 +41,32 @@ namespace interop.ValvaVik
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, under the same
+        /// lock as the adds and removes. Dispose calls it; the next add looks the connection point up
+        /// again.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IZPartProjGeomCollectionEvents_SinkHelper oSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

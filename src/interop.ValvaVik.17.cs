@@ -3,6 +3,7 @@ namespace interop.ValvaVik
   using System;
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
+  using System.Runtime.InteropServices.ComTypes;
 
   /// <summary>
   /// ComImport with InternalCall externs means every member here is carried out by the registered

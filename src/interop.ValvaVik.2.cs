@@ -1,5 +1,6 @@
 namespace interop.ValvaVik {
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Binding for the COM interface with this GUID. The GUID and the dual, dispatchable flags have

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+namespace interop.ValvaVik
+{
+	/// <summary>
+	/// The events of _IZDalraRelSceneDocEvents, of which no file shows any.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _IZDalraRelSceneDocEvents_Event
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace interop.ValvaVik
+{
+    using System.Runtime.InteropServices;
+
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct _ULARGE_INTEGER
+    {
+        public ulong QuadPart;
+    }
+}
