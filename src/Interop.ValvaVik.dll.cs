@@ -337,11 +337,10 @@ namespace interop.ValvaVik {
 
         /// <summary>
         /// Only thickness is a true out parameter. The other three are ref, so callers must
-        /// initialise them before the call. Keep this signature as declared: marshaling direction
-        /// is part of the COM contract.
+        /// initialise them before the call; they come back with the feature's values.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void GetShellData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In()] ref double pdOffSet, [In()] ref bool pvbStopPartBegin, [In()] ref bool pvbStopPartEnd);
+        public virtual extern void GetShellData([In()] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, ref double pdOffSet, ref bool pvbStopPartBegin, ref bool pvbStopPartEnd);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
