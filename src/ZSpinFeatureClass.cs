@@ -340,11 +340,11 @@ namespace interop.ValvaVik
 		public virtual extern void SetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] [MarshalAs(UnmanagedType.VariantBool)] bool vbStopPartBegin, [In] [MarshalAs(UnmanagedType.VariantBool)] bool vbStopPartEnd);
 
 		/// <summary>
-		/// Only pdThickness is declared out. The remaining three are ref parameters also marked In,
+		/// Only pdThickness is declared out. The remaining three are ref parameters also marked In and Out,
 		/// so the caller must initialise them before the call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void GetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] [MarshalAs(UnmanagedType.VariantBool)] ref bool pvbStopPartBegin, [In] [MarshalAs(UnmanagedType.VariantBool)] ref bool pvbStopPartEnd);
+		public virtual extern void GetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] [Out] ref double pdOffSet, [In] [Out] [MarshalAs(UnmanagedType.VariantBool)] ref bool pvbStopPartBegin, [In] [Out] [MarshalAs(UnmanagedType.VariantBool)] ref bool pvbStopPartEnd);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Struct)]
