@@ -40,7 +40,7 @@ namespace interop.ValvaVik
         void SetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] bool vbStopPartBegin, [In] bool vbStopPartEnd);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+        void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, ref double pdOffSet, ref bool pvbStopPartBegin, ref bool pvbStopPartEnd);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -321,10 +321,10 @@ namespace interop.ValvaVik
 		public virtual extern void SetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] bool vbStopPartBegin, [In] bool vbStopPartEnd);
 
 		/// <summary>
-		/// Only thickness is an out value. The other three are ref with In, so the caller must
-		/// initialise them before the call, and results written to them may not be copied back.
+		/// Only thickness is an out value. The other three are ref, so the caller must
+		/// initialise them before the call, and results written to them are copied back.
 		/// </summary>
-		public virtual extern void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+		public virtual extern void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, ref double pdOffSet, ref bool pvbStopPartBegin, ref bool pvbStopPartEnd);
 
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object GetSideFaceIds();

@@ -296,11 +296,11 @@ namespace interop.ValvaVik
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void SetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] bool vbStopPartBegin, [In] bool vbStopPartEnd);
     /// <summary>
-    /// Only pdThickness is out. pdOffSet and the two stop flags are passed by ref but marked In, so
-    /// initialise them before the call and do not count on getting values back in them.
+    /// Only pdThickness is out. pdOffSet and the two stop flags are passed by ref, so
+    /// initialise them before the call; they come back with the feature's values.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+    public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, ref double pdOffSet, ref bool pvbStopPartBegin, ref bool pvbStopPartEnd);
     [return: MarshalAs(UnmanagedType.Struct)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern object GetSideFaceIds();
