@@ -81,7 +81,7 @@ namespace interop.ValvaVik
                     {
                         _IZDocEvents_SinkHelper iSink = (_IZDocEvents_SinkHelper)m_aEventSinkHelpers[i];
                         Delegate oDelegate = getDelegate(iSink);
-                        if (oDelegate != null && oDelegate.Equals(value) == true)
+                        if (oDelegate != null && oDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(iSink.m_dwCookie);

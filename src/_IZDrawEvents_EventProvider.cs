@@ -34,7 +34,7 @@ namespace interop.ValvaVik
             Guid oGuid = new Guid(new byte[] { 0x65, 0x8D, 0x38, 0x10, 0xB8, 0xF5, 0x4C, 0x48, 0x8A, 0x3B, 0xAE, 0x3B, 0xBC, 0xCE, 0xA5, 0xBE });
             IConnectionPointContainer oCPC = (IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
             oCPC.FindConnectionPoint(ref oGuid, out oConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)(oConnectionPoint);
+            m_ConnectionPoint = oConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -82,7 +82,7 @@ namespace interop.ValvaVik
                             _IZDrawEvents_SinkHelper iSink = (_IZDrawEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only the first matching sink is removed. A null handler never
                             // matches, so removing null changes nothing.
-                            if (iSink.m_OnPreDrawDelegate != null && iSink.m_OnPreDrawDelegate.Equals(value) == true)
+                            if (iSink.m_OnPreDrawDelegate != null && iSink.m_OnPreDrawDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
@@ -148,7 +148,7 @@ namespace interop.ValvaVik
                             _IZDrawEvents_SinkHelper iSink = (_IZDrawEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Matches only sinks created by an OnPostDraw add, because those are
                             // the only ones with this delegate set.
-                            if (iSink.m_OnPostDrawDelegate != null && iSink.m_OnPostDrawDelegate.Equals(value) == true)
+                            if (iSink.m_OnPostDrawDelegate != null && iSink.m_OnPostDrawDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);

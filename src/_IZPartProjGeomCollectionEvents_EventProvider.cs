@@ -23,7 +23,7 @@ namespace interop.ValvaVik
             Guid oGuid = new Guid(new byte[] { 0x9c, 0x21, 0x31, 0xe4, 0x18, 0x45, 0x37, 0x4a, 0x8b, 0xca, 0x82, 0x8a, 0x29, 0xb8, 0x83, 0xfe });
             IConnectionPointContainer oCPC = (IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
             oCPC.FindConnectionPoint(ref oGuid, out oConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)(oConnectionPoint);
+            m_ConnectionPoint = oConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

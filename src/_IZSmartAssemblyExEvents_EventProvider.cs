@@ -33,7 +33,7 @@ namespace interop.ValvaVik
             Guid oGuid = new Guid(new byte[] { 0xcb, 0x65, 0xd7, 0x72, 0x7, 0xcc, 0x70, 0x4a, 0x84, 0x27, 0xfe, 0x3e, 0x72, 0xb8, 0x5b, 0xae });
             IConnectionPointContainer oCPC = (IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
             oCPC.FindConnectionPoint(ref oGuid, out oConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)(oConnectionPoint);
+            m_ConnectionPoint = oConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -79,7 +79,7 @@ namespace interop.ValvaVik
                             _IZSmartAssemblyExEvents_SinkHelper iSink = (_IZSmartAssemblyExEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Removes the first sink whose pre-match-pair handler matches. A null
                             // or unknown handler matches nothing.
-                            if (iSink.m_OnPreMatchPairDelegate != null && iSink.m_OnPreMatchPairDelegate.Equals(value) == true)
+                            if (iSink.m_OnPreMatchPairDelegate != null && iSink.m_OnPreMatchPairDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
@@ -141,7 +141,7 @@ namespace interop.ValvaVik
                             _IZSmartAssemblyExEvents_SinkHelper iSink = (_IZSmartAssemblyExEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only sinks created by an OnPreParameterMatch add have this delegate.
                             // The loop stops at the first match.
-                            if (iSink.m_OnPreParameterMatchDelegate != null && iSink.m_OnPreParameterMatchDelegate.Equals(value) == true)
+                            if (iSink.m_OnPreParameterMatchDelegate != null && iSink.m_OnPreParameterMatchDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
@@ -202,7 +202,7 @@ namespace interop.ValvaVik
                         {
                             _IZSmartAssemblyExEvents_SinkHelper iSink = (_IZSmartAssemblyExEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // First match only; removing null changes nothing.
-                            if (iSink.m_OnPrePositioningDelegate != null && iSink.m_OnPrePositioningDelegate.Equals(value) == true)
+                            if (iSink.m_OnPrePositioningDelegate != null && iSink.m_OnPrePositioningDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
@@ -264,7 +264,7 @@ namespace interop.ValvaVik
                             _IZSmartAssemblyExEvents_SinkHelper iSink = (_IZSmartAssemblyExEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Matches only sinks from an OnPostPositioning add and removes the
                             // first of them.
-                            if (iSink.m_OnPostPositioningDelegate != null && iSink.m_OnPostPositioningDelegate.Equals(value) == true)
+                            if (iSink.m_OnPostPositioningDelegate != null && iSink.m_OnPostPositioningDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);

@@ -26,7 +26,7 @@ namespace interop.ValvaVik
             Guid oGuid = new Guid(new byte[] { 0x36, 0x50, 0x68, 0x1b, 0xda, 0x15, 0x05, 0x4b, 0x8d, 0x7b, 0xe0, 0xf7, 0xbd, 0xc1, 0x5a, 0xda });
             IConnectionPointContainer oCPC = (IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
             oCPC.FindConnectionPoint(ref oGuid, out oConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)(oConnectionPoint);
+            m_ConnectionPoint = oConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -69,7 +69,7 @@ namespace interop.ValvaVik
                             _IZUniDataTransferEvents_SinkHelper iSink = (_IZUniDataTransferEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Removes the first matching subscription only. Removing a null or
                             // unknown handler changes nothing.
-                            if (iSink.m_OnDropDelegate != null && iSink.m_OnDropDelegate.Equals(value) == true)
+                            if (iSink.m_OnDropDelegate != null && iSink.m_OnDropDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);

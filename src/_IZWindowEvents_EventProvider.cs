@@ -30,7 +30,7 @@ namespace interop.ValvaVik
             Guid oGuid = new Guid(new byte[] { 0x26, 0xfe, 0x57, 0xb4, 0xab, 0x12, 0xaf, 0x4a, 0x80, 0x60, 0x8, 0xc0, 0x31, 0xcd, 0xd8, 0x91 });
             IConnectionPointContainer oCPC = (IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
             oCPC.FindConnectionPoint(ref oGuid, out oConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)(oConnectionPoint);
+            m_ConnectionPoint = oConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -76,7 +76,7 @@ namespace interop.ValvaVik
                             _IZWindowEvents_SinkHelper iSink = (_IZWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only sinks created by an OnSize add carry this delegate. The first
                             // match is removed and the loop stops.
-                            if (iSink.m_OnSizeDelegate != null && iSink.m_OnSizeDelegate.Equals(value) == true)
+                            if (iSink.m_OnSizeDelegate != null && iSink.m_OnSizeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
@@ -137,7 +137,7 @@ namespace interop.ValvaVik
                             _IZWindowEvents_SinkHelper iSink = (_IZWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // A null handler never matches, so removing null leaves every
                             // subscription in place.
-                            if (iSink.m_OnShowWindowDelegate != null && iSink.m_OnShowWindowDelegate.Equals(value) == true)
+                            if (iSink.m_OnShowWindowDelegate != null && iSink.m_OnShowWindowDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iSink.m_dwCookie);
