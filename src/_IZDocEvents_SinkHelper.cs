@@ -1,6 +1,6 @@
 namespace interop.ValvaVik
 {
-    /// <summary>ContainsZDocEvent's delegates</summary>
+    /// <summary>Holds the delegates of the _IZDocEvents handlers.</summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]sealed public class _IZDocEvents_SinkHelper : _IZDocEvents
     {
         /// <summary>
